@@ -1,0 +1,1 @@
+<%@ Application Inherits="Editor_test.MvcApplication" Language="C#" %>
